@@ -363,7 +363,6 @@ namespace SK0707
             PerformLayout();
         }
 
-
         private NnsTextBox.NnsTextBox txt伝票番号From
         {
             [System.Diagnostics.DebuggerNonUserCode()]
