@@ -45,7 +45,7 @@ namespace SK0707.Tests
         {
             using (var form = new mFrmSK0707())
             {
-                var box = (TextBox)Find(form, "txt伝票番号From");
+                var box = Find(form, "txt伝票番号From");
                 box.Text = "123";
                 Raise(box, "OnKeyDown", new KeyEventArgs(Keys.A));
                 Assert.Equal("123", box.Text);
